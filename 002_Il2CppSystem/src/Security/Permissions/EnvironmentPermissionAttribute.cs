@@ -1,0 +1,59 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
+using UnhollowerBaseLib.Attributes;
+namespace Il2CppSystem.Security.Permissions
+{
+    [Serializable]
+    public sealed class EnvironmentPermissionAttribute : Il2CppSystem.Security.Permissions.CodeAccessSecurityAttribute
+    {
+        private static readonly IntPtr NativeFieldInfoPtr_read;
+        private static readonly IntPtr NativeMethodInfoPtr_set_Read_Public_set_Void_String_0;
+        public unsafe string Read
+        {
+            [CallerCount(25)]
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr ptr = IntPtr.Zero;
+                IntPtr* I_param_array = stackalloc IntPtr[1];
+                I_param_array[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(EnvironmentPermissionAttribute.NativeMethodInfoPtr_set_Read_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)I_param_array, ref ptr);
+                Il2CppException.RaiseExceptionIfNecessary(ptr);
+            }
+        }
+        static EnvironmentPermissionAttribute()
+        {
+            Il2CppClassPointerStore<EnvironmentPermissionAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Security.Permissions", "EnvironmentPermissionAttribute");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EnvironmentPermissionAttribute>.NativeClassPtr);
+            EnvironmentPermissionAttribute.NativeFieldInfoPtr_read = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnvironmentPermissionAttribute>.NativeClassPtr, "read");
+            EnvironmentPermissionAttribute.NativeMethodInfoPtr_set_Read_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EnvironmentPermissionAttribute>.NativeClassPtr, 100671342);
+        }
+ 
+        public EnvironmentPermissionAttribute(IntPtr pointer) : base(pointer)
+        {
+        }
+ 
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static Il2CppSystem.Type Il2CppType
+        {
+            get
+            {
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<EnvironmentPermissionAttribute>.NativeClassPtr));
+            }
+        }
+        public unsafe string read
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)(IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EnvironmentPermissionAttribute.NativeFieldInfoPtr_read));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+            }
+            set
+            {
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EnvironmentPermissionAttribute.NativeFieldInfoPtr_read)), IL2CPP.ManagedStringToIl2Cpp(value));
+            }
+        }
+    }
+}

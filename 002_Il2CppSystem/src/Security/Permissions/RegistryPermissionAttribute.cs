@@ -1,0 +1,29 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
+using UnhollowerBaseLib.Attributes;
+namespace Il2CppSystem.Security.Permissions
+{
+    [Serializable]
+    public sealed class RegistryPermissionAttribute : Il2CppSystem.Security.Permissions.CodeAccessSecurityAttribute
+    {
+        static RegistryPermissionAttribute()
+        {
+            Il2CppClassPointerStore<RegistryPermissionAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Security.Permissions", "RegistryPermissionAttribute");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RegistryPermissionAttribute>.NativeClassPtr);
+        }
+ 
+        public RegistryPermissionAttribute(IntPtr pointer) : base(pointer)
+        {
+        }
+ 
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static Il2CppSystem.Type Il2CppType
+        {
+            get
+            {
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<RegistryPermissionAttribute>.NativeClassPtr));
+            }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Il2CppSystem.Threading.Tasks;
+
+public static class TaskAwaiters
+{
+    private static readonly nint NativeMethodInfoPtr_ForceAsync_Public_Static_ForceAsyncAwaiter_Task_0;
+
+    [CallerCount(163)]
+    [CachedScanResults(RefRangeStart = 3399829, RefRangeEnd = 3399992, XrefRangeStart = 3399829, XrefRangeEnd = 3399992, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public static unsafe ForceAsyncAwaiter ForceAsync(this Task task)
+    {
+        IntPtr intPtr = default;
+        void** ptr = stackalloc void*[1];
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(task);
+        // Static native method, so the target object is IntPtr.Zero and the task's pointer is the
+        // only argument.
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceAsync_Public_Static_ForceAsyncAwaiter_Task_0, IntPtr.Zero, (void**)ptr, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        // A new wrapper is created around the returned native awaiter on every call.
+        return new ForceAsyncAwaiter(obj);
+    }
+}
