@@ -18,6 +18,19 @@ namespace UnityEngine
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
+        public static unsafe AssetBundle LoadFromFile_Internal(string path, uint crc, ulong offset)
+        {
+            IntPtr exc = default;
+            void** ptr = stackalloc void*[3];
+            *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(path);
+            ptr[1] = &crc;
+            ptr[2] = &offset;
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(AssetBundle.NativeMethodInfoPtr_LoadFromFile_Internal_Internal_Static_AssetBundle_String_UInt32_UInt64_0, IntPtr.Zero, ptr, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            IntPtr value2 = value;
+            return (value == IntPtr.Zero) ? null : new AssetBundle(value2);
+        }
+
         [CallerCount(1)]
         [CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, XrefRangeStart = 1447290, XrefRangeEnd = 1447292, RefRangeStart = 1447292, RefRangeEnd = 1447293)]
         public static unsafe AssetBundle LoadFromFile(string path)
@@ -531,6 +544,15 @@ namespace UnityEngine
         public static AssetBundleRecompressOperation RecompressAssetBundleAsync_Internal(string inputPath, string outputPath, BuildCompression method, uint expectedCRC, ThreadPriority priority)
         {
             return AssetBundle.RecompressAssetBundleAsync_Internal_Injected(inputPath, outputPath, ref method, expectedCRC, priority);
+        }
+
+        public static unsafe AssetBundleRecompressOperation RecompressAssetBundleAsync_Internal_Injected(string inputPath, string outputPath, ref BuildCompression method, uint expectedCRC, ThreadPriority priority)
+        {
+            IntPtr value;
+            fixed (BuildCompression* methodPtr = &method)
+                value = AssetBundle.RecompressAssetBundleAsync_Internal_InjectedDelegateField.Invoke(IL2CPP.ManagedStringToIl2Cpp(inputPath), IL2CPP.ManagedStringToIl2Cpp(outputPath), (IntPtr)methodPtr, expectedCRC, priority);
+            IntPtr value2 = value;
+            return (value == IntPtr.Zero) ? null : new AssetBundleRecompressOperation(value2);
         }
 
         public static uint memoryBudgetKB

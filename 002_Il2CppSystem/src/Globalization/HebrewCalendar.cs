@@ -118,7 +118,7 @@ public class HebrewCalendar : Calendar
         }
     }
 
-    public override unsafe UnhollowerBaseLib.Il2CppStructArray<int> Eras
+    public override unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> Eras
     {
         [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
         [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 70885, XrefRangeEnd = 70892, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -129,14 +129,14 @@ public class HebrewCalendar : Calendar
             var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Eras_Public_Virtual_ArrayOf_Int32_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
             nint ptr = ret;
-            UnhollowerBaseLib.Il2CppStructArray<int> result;
-            if (ret == 0)
+            Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> result;
+            if (ptr == 0)
             {
                 result = null;
             }
             else
             {
-                result = new UnhollowerBaseLib.Il2CppStructArray<int>(ptr);
+                result = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>(ptr);
             }
 
             return result;

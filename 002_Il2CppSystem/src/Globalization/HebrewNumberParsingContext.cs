@@ -20,6 +20,7 @@ namespace Il2CppSystem.Globalization
                 return global::Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<global::Il2CppSystem.Globalization.HebrewNumberParsingContext>.NativeClassPtr));
             }
         }
+        private static readonly System.IntPtr NativeFieldInfoPtr_state, NativeFieldInfoPtr_result, NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
         static HebrewNumberParsingContext()
         {
             Il2CppClassPointerStore<global::Il2CppSystem.Globalization.HebrewNumberParsingContext>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Globalization", "HebrewNumberParsingContext");

@@ -38,7 +38,7 @@ public class TaiwanLunisolarCalendar : EastAsianLunisolarCalendar
         {
             nint value;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_taiwanLunisolarEraInfo, &value);
-            return (value == nint.Zero) ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<EraInfo>>(value);
+            return (value == 0) ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<EraInfo>>(value);
         }
         set
         {
@@ -51,7 +51,7 @@ public class TaiwanLunisolarCalendar : EastAsianLunisolarCalendar
         get
         {
             nint value = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_helper));
-            return (value == nint.Zero) ? null : Il2CppObjectPool.Get<GregorianCalendarHelper>(value);
+            return (value == 0) ? null : Il2CppObjectPool.Get<GregorianCalendarHelper>(value);
         }
         set
         {
@@ -160,7 +160,7 @@ public class TaiwanLunisolarCalendar : EastAsianLunisolarCalendar
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CalEraInfo_Internal_Virtual_get_Il2CppReferenceArray_1_EraInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             nint value = intPtr2;
-            return (value == nint.Zero) ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<EraInfo>>(value);
+            return (value == 0) ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<EraInfo>>(value);
         }
     }
 
@@ -190,7 +190,7 @@ public class TaiwanLunisolarCalendar : EastAsianLunisolarCalendar
         {
             nint value;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_yinfo, &value);
-            return (value == nint.Zero) ? null : Il2CppObjectPool.Get<Il2CppObjectBase>(value);
+            return (value == 0) ? null : Il2CppObjectPool.Get<Il2CppObjectBase>(value);
         }
         set
         {
@@ -249,7 +249,7 @@ public class TaiwanLunisolarCalendar : EastAsianLunisolarCalendar
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Eras_Public_Virtual_get_Il2CppStructArray_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             nint value = intPtr2;
-            return (value == nint.Zero) ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(value);
+            return (value == 0) ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(value);
         }
     }
 

@@ -9,7 +9,6 @@ namespace Il2CppSystem.Runtime.InteropServices
     /// Native interface wrapper. The static constructor only resolves pointers and, unlike the
     /// class wrappers, never calls il2cpp_runtime_class_init.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport]
     public class IErrorInfo : Il2CppObjectBase
     {
         private static readonly IntPtr NativeMethodInfoPtr_GetGUID_Public_Abstract_Virtual_New_Int32_byref_Guid_0;

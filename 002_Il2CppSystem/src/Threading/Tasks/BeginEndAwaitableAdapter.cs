@@ -56,7 +56,7 @@ public sealed class BeginEndAwaitableAdapter : RendezvousAwaitable<IAsyncResult>
             IntPtr value = default;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Callback, &value);
             // A zero pointer means the static field is unset and maps to null.
-            return (value == 0) ? null : Il2CppObjectPool.Get<AsyncCallback>(value);
+            return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AsyncCallback>(value);
         }
         set
         {
@@ -121,7 +121,7 @@ public sealed class BeginEndAwaitableAdapter : RendezvousAwaitable<IAsyncResult>
                 IntPtr value = default;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
                 // Zero maps to null; otherwise the shared instance comes from the wrapper pool.
-                return (value == 0) ? null : Il2CppObjectPool.Get<__c>(value);
+                return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<__c>(value);
             }
             set
             {

@@ -9,7 +9,6 @@ namespace Il2CppSystem.Runtime.InteropServices.WindowsRuntime
     /// Native interface wrapper with no members. The static constructor only resolves the class
     /// pointer, which Il2CppType reads.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport]
     public class IRestrictedErrorInfo : Il2CppObjectBase
     {
         static IRestrictedErrorInfo()

@@ -1,0 +1,10 @@
+namespace UnityEngine
+{
+    public enum ThreadPriority
+    {
+        Low = 0,
+        BelowNormal = 1,
+        Normal = 2,
+        High = 4
+    }
+}

@@ -1,0 +1,20 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Il2CppSystem.Collections.Generic;
+
+public class IEnumerable<T> : Object
+{
+    static IEnumerable()
+    {
+        Il2CppClassPointerStore<IEnumerable<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "IEnumerable`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IEnumerable<T>>.NativeClassPtr);
+    }
+
+    public IEnumerable(nint pointer)
+        : base(pointer)
+    {
+    }
+
+    public static implicit operator IEnumerable<T>(Il2CppArrayBase<T> array) => array == null ? null : new IEnumerable<T>(array.Pointer);
+}

@@ -1,0 +1,6 @@
+namespace Il2CppSystem;
+
+public struct DateTime
+{
+    public ulong _dateData;
+}

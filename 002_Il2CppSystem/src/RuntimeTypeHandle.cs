@@ -1,0 +1,6 @@
+namespace Il2CppSystem;
+
+public struct RuntimeTypeHandle
+{
+    public nint value;
+}

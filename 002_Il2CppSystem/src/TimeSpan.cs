@@ -1,0 +1,6 @@
+namespace Il2CppSystem;
+
+public struct TimeSpan
+{
+    public long _ticks;
+}
