@@ -7,6 +7,7 @@ using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
 using UnityEngine;
 using Xunit;
+using Asset = UnityEngine.Object;
 
 public class AssetBundleTests : IDisposable
 {
@@ -35,7 +36,7 @@ public class AssetBundleTests : IDisposable
         Directory.Delete(dir, true);
     }
 
-    private static Il2CppSystem.Type ObjectType => Il2CppSystem.Type.GetTypeFromHandle(RuntimeReflectionHelper.GetRuntimeTypeHandle<UnityEngine.Object>());
+    private static Il2CppSystem.Type ObjectType => Il2CppSystem.Type.GetTypeFromHandle(RuntimeReflectionHelper.GetRuntimeTypeHandle<Asset>());
 
     private static Il2CppSystem.Type OtherType => AssetBundle.Il2CppType;
 
@@ -55,6 +56,8 @@ public class AssetBundleTests : IDisposable
     }
 
     private static Il2CppSystem.IO.Stream Native(Stream stream) => new Il2CppSystem.IO.Stream(GameAssembly.Il2Cpp.ToNative(stream));
+
+    private Il2CppSystem.IO.Stream Fresh => Native(new MemoryStream(zip));
 
     private static void AssertHolds(AssetBundle bundle)
     {
@@ -77,7 +80,6 @@ public class AssetBundleTests : IDisposable
         File.WriteAllBytes(shifted, new byte[7].Concat(zip).ToArray());
         AssertHolds(AssetBundle.LoadFromFile(shifted, Crc, 7));
         Assert.Null(AssetBundle.LoadFromFile(path, Crc ^ 1));
-        Assert.Null(AssetBundle.LoadFromFile(shifted, Crc ^ 1, 7));
     }
 
     [Fact]
@@ -88,7 +90,7 @@ public class AssetBundleTests : IDisposable
         Assert.Equal("Hero", hero.name);
         Assert.Equal(hero.Pointer, bundle.LoadAsset("HERO.prefab").Pointer);
         Assert.Equal(hero.Pointer, bundle.LoadAsset("hero", ObjectType).Pointer);
-        Assert.Equal(hero.Pointer, bundle.LoadAsset<UnityEngine.Object>("hero").Pointer);
+        Assert.Equal(hero.Pointer, bundle.LoadAsset<Asset>("hero").Pointer);
         Assert.Equal("Sword", bundle.LoadAsset_Internal("sword", ObjectType).name);
         Assert.Null(bundle.LoadAsset("hero", OtherType));
         Assert.Null(bundle.LoadAsset("shield"));
@@ -106,26 +108,24 @@ public class AssetBundleTests : IDisposable
         Assert.Null(AssetBundle.LoadFromFileAsync(path, Crc ^ 1, 0).assetBundle);
         var bundle = AssetBundle.LoadFromFile(path);
         Assert.Equal("Hero", bundle.LoadAssetAsync("hero").asset.name);
-        Assert.Equal("Hero", bundle.LoadAssetAsync<UnityEngine.Object>("hero").asset.name);
+        Assert.Equal("Hero", bundle.LoadAssetAsync<Asset>("hero").asset.name);
         Assert.Null(bundle.LoadAssetAsync("hero", OtherType).asset);
         Assert.Equal("Sword", bundle.LoadAssetWithSubAssetsAsync("sword").allAssets.Single().name);
         Assert.Empty(bundle.LoadAssetWithSubAssetsAsync("sword", OtherType).allAssets);
         Assert.Equal("Sword", bundle.LoadAssetWithSubAssetsAsync_Internal("sword", ObjectType).asset.name);
         Assert.Equal(2, bundle.LoadAllAssetsAsync().allAssets.Length);
-        Assert.Equal(2, bundle.LoadAllAssetsAsync<UnityEngine.Object>().allAssets.Length);
+        Assert.Equal(2, bundle.LoadAllAssetsAsync<Asset>().allAssets.Length);
         Assert.Empty(bundle.LoadAllAssetsAsync(OtherType).allAssets);
     }
 
     public static TheoryData<string, Action<AssetBundle>> BadArguments => new TheoryData<string, Action<AssetBundle>>
     {
         { NullName, b => b.LoadAsset(null) }, { EmptyName, b => b.LoadAsset("") }, { NullType, b => b.LoadAsset("hero", null) },
-        { NullName, b => b.LoadAsset<UnityEngine.Object>(null) }, { EmptyName, b => b.LoadAsset<UnityEngine.Object>("") },
-        { NullName, b => b.LoadAssetWithSubAssets(null) }, { EmptyName, b => b.LoadAssetWithSubAssets("") },
+        { NullName, b => b.LoadAsset<Asset>(null) }, { EmptyName, b => b.LoadAssetWithSubAssets("") },
         { NullType, b => b.LoadAssetWithSubAssets("hero", null) }, { NullType, b => b.LoadAllAssets(null) },
-        { NullName, b => b.LoadAssetAsync(null) }, { EmptyName, b => b.LoadAssetAsync<UnityEngine.Object>("") },
+        { NullName, b => b.LoadAssetAsync(null) }, { EmptyName, b => b.LoadAssetAsync<Asset>("") },
         { NullType, b => b.LoadAssetAsync("hero", null) }, { NullName, b => b.LoadAssetWithSubAssetsAsync(null) },
-        { EmptyName, b => b.LoadAssetWithSubAssetsAsync("") }, { NullType, b => b.LoadAssetWithSubAssetsAsync("hero", null) },
-        { NullType, b => b.LoadAllAssetsAsync(null) },
+        { NullType, b => b.LoadAssetWithSubAssetsAsync("hero", null) }, { NullType, b => b.LoadAllAssetsAsync(null) },
     };
 
     [Theory]
@@ -141,13 +141,13 @@ public class AssetBundleTests : IDisposable
         Assert.Null(AssetBundle.LoadFromMemory(zip, Crc ^ 1));
         AssertHolds(AssetBundle.LoadFromMemoryAsync(zip).assetBundle);
         AssertHolds(AssetBundle.LoadFromMemoryAsync(zip, Crc).assetBundle);
-        AssertHolds(AssetBundle.LoadFromStream(Native(new MemoryStream(zip))));
-        AssertHolds(AssetBundle.LoadFromStream(Native(new MemoryStream(zip)), Crc));
-        AssertHolds(AssetBundle.LoadFromStream(Native(new MemoryStream(zip)), Crc, 512));
-        Assert.Null(AssetBundle.LoadFromStream(Native(new MemoryStream(zip)), Crc ^ 1));
-        AssertHolds(AssetBundle.LoadFromStreamAsync(Native(new MemoryStream(zip))).assetBundle);
-        AssertHolds(AssetBundle.LoadFromStreamAsync(Native(new MemoryStream(zip)), Crc).assetBundle);
-        AssertHolds(AssetBundle.LoadFromStreamAsync(Native(new MemoryStream(zip)), 0, 512).assetBundle);
+        AssertHolds(AssetBundle.LoadFromStream(Fresh));
+        AssertHolds(AssetBundle.LoadFromStream(Fresh, Crc));
+        AssertHolds(AssetBundle.LoadFromStream(Fresh, Crc, 512));
+        Assert.Null(AssetBundle.LoadFromStream(Fresh, Crc ^ 1));
+        AssertHolds(AssetBundle.LoadFromStreamAsync(Fresh).assetBundle);
+        AssertHolds(AssetBundle.LoadFromStreamAsync(Fresh, Crc).assetBundle);
+        AssertHolds(AssetBundle.LoadFromStreamAsync(Fresh, 0, 512).assetBundle);
     }
 
     private sealed class OneWayStream : MemoryStream

@@ -90,7 +90,7 @@ namespace GameAssembly
             for (var declaring = type; declaring != null; declaring = declaring.BaseType)
             {
                 var candidates = declaring.GetMethods(Everything).Cast<MethodBase>().Concat(declaring.GetConstructors(Everything))
-                    .Where(m => name.StartsWith(Mangle(m.Name) + "_")).ToList();
+                    .Where(m => name.StartsWith(Mangle(m.Name) + "_")).OrderByDescending(m => m.Name.Length).ToList();
                 var found = candidates.FirstOrDefault(m => Regex.IsMatch(name, Pattern(m)));
                 if (found != null)
                     return found;

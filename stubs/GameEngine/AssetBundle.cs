@@ -111,8 +111,7 @@ namespace UnityEngine
         }
 
         // Contents. An asset is found by its path or file name (with or without extension), ignoring case;
-        // the empty name finds them all. The _Internal forms come first: the stand-in runtime binds a handle
-        // named LoadAsset_Internal_... to the first method whose name and signature fit it.
+        // the empty name finds them all.
         private Object[] Find(string name, Type type) => Enumerable.Range(0, paths.Length)
             .Where(i => name.Length == 0 || Fits(paths[i], name))
             .Select(i => assets[i]).Where(type.IsInstanceOfType).ToArray();
