@@ -84,7 +84,7 @@ namespace GameAssembly
 
         public static IntPtr il2cpp_class_get_nested(IntPtr klass, string name)
         {
-            var nested = TypeOf(klass).GetNestedType(name, BindingFlags.Public | BindingFlags.NonPublic);
+            var nested = StandIns.FindNested(TypeOf(klass), name) ?? TypeOf(klass).GetNestedType(name, BindingFlags.Public | BindingFlags.NonPublic);
             return nested == null ? IntPtr.Zero : ClassOf(nested);
         }
 
@@ -132,6 +132,8 @@ namespace GameAssembly
                 if (Classes.TryGetValue(klass, out var type))
                     return type;
             }
+            if (klass == IntPtr.Zero)
+                throw new ArgumentNullException(nameof(klass), "No class");
             var found = (Type)typeof(Type).GetMethod("internal_from_handle", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { klass });
             ClassOf(found);
             return found;
@@ -143,7 +145,7 @@ namespace GameAssembly
         {
             for (var type = TypeOf(klass); type != null; type = type.BaseType)
             {
-                var field = type.GetField(name, Everything);
+                var field = type.GetField(name, Everything) ?? type.GetField(Mangle(name), Everything);
                 if (field != null)
                     return HandleOf(field);
             }
@@ -306,6 +308,10 @@ namespace GameAssembly
                     break;
                 case SpanValue _:
                     return;
+                case object _ when managed.GetType().IsPrimitive:
+                    // Mono reflects IntPtr's own pointer field as the memory it points at, so plain values go as a whole.
+                    Write(managed.GetType(), bytes + HeaderSize, managed);
+                    break;
                 default:
                     foreach (var slot in LayoutOf(managed.GetType()).Slots)
                         Write(slot.Field.FieldType, bytes + HeaderSize + slot.Offset, slot.Field.GetValue(managed));
@@ -335,7 +341,7 @@ namespace GameAssembly
             var size = array == null ? 0 : SlotSize(elementType);
             var changed = array != null
                 ? Enumerable.Range(0, array.Length).Where(i => Changed(ArrayHeaderSize - HeaderSize + i * size, size)).ToList()
-                : managed is string || managed is SpanValue ? new List<int>()
+                : managed is string || managed is SpanValue || managed.GetType().IsPrimitive ? new List<int>()
                 : Enumerable.Range(0, LayoutOf(managed.GetType()).Slots.Length).Where(i => Changed(LayoutOf(managed.GetType()).Slots[i].Offset, LayoutOf(managed.GetType()).Slots[i].Size)).ToList();
             Marshal.Copy((IntPtr)bytes, shadow, 0, shadow.Length);
             foreach (var i in changed)

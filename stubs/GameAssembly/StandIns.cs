@@ -13,10 +13,27 @@ namespace GameAssembly
         private static readonly Dictionary<string, Type> Classes = new Dictionary<string, Type>
         {
             ["System.Reflection.AssemblyVersionAttribute"] = typeof(AssemblyVersionAttribute),
-            ["System.Security.Cryptography.X509Certificates.X509CertificateImplApple"] = typeof(X509CertificateImplApple)
+            ["System.Security.Cryptography.X509Certificates.X509CertificateImplApple"] = typeof(X509CertificateImplApple),
+            ["System.Threading.Tasks.BeginEndAwaitableAdapter/<>c"] = typeof(BeginEndAwaitableAdapterClosures)
         };
 
         internal static Type Find(string image, string fullName) => image == "mscorlib.dll" && Classes.TryGetValue(fullName, out var type) ? type : null;
+
+        internal static Type FindNested(Type enclosing, string name) => Classes.TryGetValue(enclosing.FullName + "/" + name, out var type) ? type : null;
+    }
+
+    /// <summary>
+    /// The game's BeginEndAwaitableAdapter keeps its callback's body in a closure class &lt;&gt;c, which Mono's compiler
+    /// did not make. Names that C# cannot spell (&lt;&gt;9, &lt;.cctor&gt;b__2_0) stand here in their mangled form.
+    /// </summary>
+    public sealed class BeginEndAwaitableAdapterClosures
+    {
+        public static readonly BeginEndAwaitableAdapterClosures __9 = new BeginEndAwaitableAdapterClosures();
+
+        private static readonly AsyncCallback Callback = (AsyncCallback)typeof(object).Assembly
+            .GetType("System.Threading.Tasks.BeginEndAwaitableAdapter").GetField("Callback").GetValue(null);
+
+        internal void __cctor_b__2_0(IAsyncResult asyncResult) => Callback(asyncResult);
     }
 
     /// <summary>The game's AssemblyVersionAttribute, which names its field m_version.</summary>

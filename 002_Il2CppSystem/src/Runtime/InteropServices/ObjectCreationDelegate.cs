@@ -43,6 +43,30 @@ public sealed class ObjectCreationDelegate : Il2CppSystem.MulticastDelegate
         return __return;
     }
 
+    [CallerCount (0)]
+    public unsafe System.IntPtr Invoke (System.IntPtr aggregator)
+    {
+        var __exception_local = System.IntPtr.Zero;
+        var __params = stackalloc System.IntPtr [1];
+        *__params = (System.IntPtr) (&aggregator);
+        var __method_return = IL2CPP.il2cpp_runtime_invoke (NativeMethodInfoPtr_Invoke_Public_Virtual_New_IntPtr_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull (this), (void **) __params, ref __exception_local);
+        Il2CppException.RaiseExceptionIfNecessary (__exception_local);
+        return *(System.IntPtr*) (void*) IL2CPP.il2cpp_object_unbox (__method_return);
+    }
+
+    [CallerCount (0)]
+    public unsafe IAsyncResult BeginInvoke (System.IntPtr aggregator, AsyncCallback callback, Il2CppSystem.Object @object)
+    {
+        var __exception_local = System.IntPtr.Zero;
+        var __params = stackalloc System.IntPtr [3];
+        __params [0] = (System.IntPtr) (&aggregator);
+        __params [1] = IL2CPP.Il2CppObjectBaseToPtr (callback);
+        __params [2] = IL2CPP.Il2CppObjectBaseToPtr (@object);
+        var __method_return = IL2CPP.il2cpp_runtime_invoke (NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_IntPtr_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull (this), (void **) __params, ref __exception_local);
+        Il2CppException.RaiseExceptionIfNecessary (__exception_local);
+        return __method_return == System.IntPtr.Zero ? null : new IAsyncResult (__method_return);
+    }
+
     /// <summary>
     /// Converts d into this native delegate type; the Func takes and returns IntPtr to match
     /// Invoke.
