@@ -338,10 +338,10 @@ namespace GameAssembly
             var array = managed as Array;
             var elementType = array?.GetType().GetElementType();
             var size = array == null ? 0 : SlotSize(elementType);
+            var slots = array != null || managed is string || managed is SpanValue || managed.GetType().IsPrimitive ? new Slot[0] : LayoutOf(managed.GetType()).Slots;
             var changed = array != null
                 ? Enumerable.Range(0, array.Length).Where(i => Changed(ArrayHeaderSize - HeaderSize + i * size, size)).ToList()
-                : managed is string || managed is SpanValue || managed.GetType().IsPrimitive ? new List<int>()
-                : Enumerable.Range(0, LayoutOf(managed.GetType()).Slots.Length).Where(i => Changed(LayoutOf(managed.GetType()).Slots[i].Offset, LayoutOf(managed.GetType()).Slots[i].Size)).ToList();
+                : Enumerable.Range(0, slots.Length).Where(i => Changed(slots[i].Offset, slots[i].Size)).ToList();
             Marshal.Copy((IntPtr)bytes, shadow, 0, shadow.Length);
             foreach (var i in changed)
             {
@@ -349,8 +349,7 @@ namespace GameAssembly
                     array.SetValue(Read(elementType, bytes + ArrayHeaderSize - HeaderSize + i * size), i);
                 else
                 {
-                    var slot = LayoutOf(managed.GetType()).Slots[i];
-                    slot.Field.SetValue(managed, Read(slot.Field.FieldType, bytes + slot.Offset));
+                    slots[i].Field.SetValue(managed, Read(slots[i].Field.FieldType, bytes + slots[i].Offset));
                 }
             }
         }
