@@ -95,6 +95,8 @@ namespace Tests
             Assert.Equal(Game.Resources.Win32ResourceType.RT_VERSION, resource.ResourceType);
             Assert.Equal(16, resource.type.Id);
             Assert.Equal(1, resource.name.Id);
+            resource.name.id = 77;
+            Assert.Equal("Win32Resource (Kind=RT_VERSION, Name=Id(77))", resource.ToString());
             resource.name = Proxy<Game.Resources.NameOrId>(Make("System.Resources.NameOrId", "VERSION"));
             Assert.Equal("Win32Resource (Kind=RT_VERSION, Name=Name(VERSION))", resource.ToString());
 

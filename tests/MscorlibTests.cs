@@ -15,6 +15,9 @@ namespace Tests
         // The host's part: the proxy of a managed object that the game would hand over.
         internal static T Proxy<T>(object managed) => (T)Activator.CreateInstance(typeof(T), Native.ToNative(managed));
 
+        // An element of a native int array, of any rank, by its row-major index.
+        private static unsafe int Element(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase array, int index) => *(int*)(array.Pointer + 32 + 4 * index);
+
         private static long Ticks(Il2CppSystem.DateTime date) => (long)(date._dateData & 0x3FFFFFFFFFFFFFFF);
 
         [Fact]
@@ -31,6 +34,8 @@ namespace Tests
             Assert.Equal(Ticks(HebrewCalendar.calendarMaxValue), Ticks(hebrew.MaxSupportedDateTime));
             var buffer = new HebrewCalendar.__DateBuffer { year = 5780 };
             Assert.Equal(5780, buffer.year);
+            var lunarMonthLen = (int[,])typeof(System.Globalization.HebrewCalendar).GetField("LunarMonthLen", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            Assert.Equal(lunarMonthLen[3, 7], Element(HebrewCalendar.LunarMonthLen, 3 * lunarMonthLen.GetLength(1) + 7));
 
             var persian = new PersianCalendar();
             Assert.Equal(22, persian.ID);
@@ -44,6 +49,8 @@ namespace Tests
             var chinese = new ChineseLunisolarCalendar();
             Assert.Equal(1901, chinese.MinCalendarYear);
             Assert.Equal(2100, chinese.MaxCalendarYear);
+            var yinfo = (int[,])typeof(System.Globalization.ChineseLunisolarCalendar).GetField("yinfo", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            Assert.Equal(yinfo[100, 2], Element(ChineseLunisolarCalendar.yinfo, 100 * yinfo.GetLength(1) + 2));
             Assert.Equal(new System.Globalization.ChineseLunisolarCalendar().MaxSupportedDateTime.Ticks, Ticks(chinese.MaxSupportedDateTime));
             var taiwan = new TaiwanLunisolarCalendar();
             Assert.Equal(taiwan.CalEraInfo.Length, TaiwanLunisolarCalendar.taiwanLunisolarEraInfo.Length);
@@ -131,6 +138,10 @@ namespace Tests
             hash.data = new byte[] { 0xAB, 0xCD };
             Assert.Equal(new byte[] { 0xAB, 0xCD }, hash.GetData().ToArray());
             Assert.Contains("ABCD", hash.ToString());
+            var data = hash.GetData();
+            data[0] = 0x11;
+            Assert.Contains("11CD", hash.ToString());
+            Assert.Equal(new byte[] { 0x11, 0xCD }, hash.GetData().ToArray());
 
             var name = Proxy<Il2CppSystem.Resources.NameOrId>(Activator.CreateInstance(typeof(object).Assembly.GetType("System.Resources.NameOrId"), "ICON"));
             Assert.True(name.IsName);

@@ -125,6 +125,7 @@ namespace GameAssembly
         // storage of a by-ref parameter (written back after the call). A managed exception comes back in exc.
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** args, ref IntPtr exc)
         {
+            AbsorbAll();
             var info = MethodOf(method);
             var parameters = info.GetParameters();
             var self = info.IsStatic ? IntPtr.Zero : Self(obj);
@@ -215,6 +216,7 @@ namespace GameAssembly
             var targetParameters = target.GetParameters();
             return Bind(delegateType, shape, values =>
             {
+                AbsorbAll();
                 var arguments = new object[values.Length];
                 for (var i = 0; i < values.Length; i++)
                 {

@@ -303,7 +303,7 @@ namespace GameAssembly
                     var elementType = array.GetType().GetElementType();
                     var size = SlotSize(elementType);
                     for (var i = 0; i < array.Length; i++)
-                        Write(elementType, bytes + ArrayHeaderSize + i * size, array.GetValue(i));
+                        Write(elementType, bytes + ArrayHeaderSize + i * size, array.GetValue(IndicesOf(array, i)));
                     break;
                 case SpanValue _:
                     return;
@@ -346,12 +346,32 @@ namespace GameAssembly
             foreach (var i in changed)
             {
                 if (array != null)
-                    array.SetValue(Read(elementType, bytes + ArrayHeaderSize - HeaderSize + i * size), i);
+                    array.SetValue(Read(elementType, bytes + ArrayHeaderSize - HeaderSize + i * size), IndicesOf(array, i));
                 else
                 {
                     slots[i].Field.SetValue(managed, Read(slots[i].Field.FieldType, bytes + slots[i].Offset));
                 }
             }
+        }
+
+        // A native array holds its elements in row-major order, whatever its rank.
+        private static int[] IndicesOf(Array array, int index)
+        {
+            var indices = new int[array.Rank];
+            for (var dimension = array.Rank - 1; dimension >= 0; dimension--)
+            {
+                indices[dimension] = array.GetLowerBound(dimension) + index % array.GetLength(dimension);
+                index /= array.GetLength(dimension);
+            }
+            return indices;
+        }
+
+        // Before a method runs: what a proxy wrote into any native object since it was last published.
+        private static void AbsorbAll()
+        {
+            lock (Gate)
+                foreach (var ptr in Published.Keys.ToList())
+                    Absorb(ptr, Objects[ptr]);
         }
 
         // A native object as its managed one, with what a proxy wrote into its slots.
