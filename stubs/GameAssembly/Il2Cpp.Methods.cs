@@ -129,7 +129,7 @@ namespace GameAssembly
             var info = MethodOf(method);
             var parameters = info.GetParameters();
             var self = info.IsStatic ? IntPtr.Zero : Self(obj);
-            var target = Absorbed(self);
+            var target = ObjectAt(self);
             var spans = TakesSpans(info);
             var values = new object[parameters.Length];
             for (var i = 0; i < parameters.Length; i++)
@@ -175,7 +175,7 @@ namespace GameAssembly
                 return Read(type.GetElementType(), (byte*)arg);
             if (type.IsValueType)
                 return Read(type, (byte*)arg);
-            return Absorbed((IntPtr)arg);
+            return ObjectAt((IntPtr)arg);
         }
 
         private static void Refresh(object managed)
@@ -226,7 +226,7 @@ namespace GameAssembly
                     else if (wanted.IsByRef)
                         arguments[i] = Read(wanted.GetElementType(), (byte*)(IntPtr)values[i]);
                     else
-                        arguments[i] = Absorbed((IntPtr)values[i]);
+                        arguments[i] = ObjectAt((IntPtr)values[i]);
                 }
                 object result;
                 try
