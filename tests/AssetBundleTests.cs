@@ -1,4 +1,4 @@
-// Jobs 1-7 (UnityEngine.AssetBundleModule) through the proxies, on a small zip each test writes: two assets, one scene.
+// UnityEngine.AssetBundleModule through the proxies, on a small zip each test writes: two assets, one scene.
 using System;
 using System.IO;
 using System.IO.Compression;

@@ -1,4 +1,4 @@
-// Jobs 10 (Preamble), 11, 12, 13 and 23, and generic instantiation, through the proxies on the stand-in runtime.
+// Spans, parsing tables, sequences, game delegates, the Apple certificate and generic instantiation, through the proxies on the stand-in runtime.
 using System;
 using System.Collections.Generic;
 using System.Linq;
