@@ -27,8 +27,7 @@ namespace UnityEngine
             ptr[2] = &offset;
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(AssetBundle.NativeMethodInfoPtr_LoadFromFile_Internal_Internal_Static_AssetBundle_String_UInt32_UInt64_0, IntPtr.Zero, ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr value2 = value;
-            return (value == IntPtr.Zero) ? null : new AssetBundle(value2);
+            return (value == IntPtr.Zero) ? null : new AssetBundle(value);
         }
 
         [CallerCount(1)]
@@ -40,8 +39,7 @@ namespace UnityEngine
             *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(path);
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(AssetBundle.NativeMethodInfoPtr_LoadFromFile_Public_Static_AssetBundle_String_0, IntPtr.Zero, ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr value2 = value;
-            return (value == IntPtr.Zero) ? null : new AssetBundle(value2);
+            return (value == IntPtr.Zero) ? null : new AssetBundle(value);
         }
 
         public unsafe bool isStreamedSceneAssetBundle
@@ -69,9 +67,8 @@ namespace UnityEngine
             *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(AssetBundle.NativeMethodInfoPtr_LoadAsset_Public_Object_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr value2 = value;
 
-            return (value == IntPtr.Zero) ? null : new UnityEngine.Object(value2);
+            return (value == IntPtr.Zero) ? null : new UnityEngine.Object(value);
         }
 
         [CallerCount(0)]
@@ -98,9 +95,8 @@ namespace UnityEngine
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(type);
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(AssetBundle.NativeMethodInfoPtr_LoadAsset_Public_Object_String_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr value2 = value;
 
-            return (value == IntPtr.Zero) ? null : new UnityEngine.Object(value2);
+            return (value == IntPtr.Zero) ? null : new UnityEngine.Object(value);
         }
 
         [CallerCount(0)]
@@ -114,9 +110,8 @@ namespace UnityEngine
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(type);
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(AssetBundle.NativeMethodInfoPtr_LoadAsset_Internal_Private_Object_String_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr value2 = value;
 
-            return (value == IntPtr.Zero) ? null : new UnityEngine.Object(value2);
+            return (value == IntPtr.Zero) ? null : new UnityEngine.Object(value);
         }
 
         [CallerCount(1)]
@@ -129,8 +124,7 @@ namespace UnityEngine
             *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(AssetBundle.NativeMethodInfoPtr_LoadAssetWithSubAssetsAsync_Public_AssetBundleRequest_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr value2 = value;
-            return (value == IntPtr.Zero) ? null : new AssetBundleRequest(value2);
+            return (value == IntPtr.Zero) ? null : new AssetBundleRequest(value);
         }
 
         [CallerCount(0)]
@@ -144,9 +138,8 @@ namespace UnityEngine
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(type);
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(AssetBundle.NativeMethodInfoPtr_LoadAssetWithSubAssetsAsync_Public_AssetBundleRequest_String_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr value2 = value;
 
-            return (value == IntPtr.Zero) ? null : new AssetBundleRequest(value2);
+            return (value == IntPtr.Zero) ? null : new AssetBundleRequest(value);
         }
 
         [CallerCount(7)]
@@ -158,8 +151,7 @@ namespace UnityEngine
             void** ptr = null;
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(AssetBundle.NativeMethodInfoPtr_GetAllAssetNames_Public_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr value2 = value;
-            return (value == IntPtr.Zero) ? null : new Il2CppStringArray(value2);
+            return (value == IntPtr.Zero) ? null : new Il2CppStringArray(value);
         }
 
         [CallerCount(16)]
@@ -171,8 +163,7 @@ namespace UnityEngine
             void** ptr = null;
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(AssetBundle.NativeMethodInfoPtr_GetAllScenePaths_Public_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr value2 = value;
-            return (value == IntPtr.Zero) ? null : new Il2CppStringArray(value2);
+            return (value == IntPtr.Zero) ? null : new Il2CppStringArray(value);
         }
 
         [CallerCount(0)]
@@ -186,9 +177,8 @@ namespace UnityEngine
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(type);
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(AssetBundle.NativeMethodInfoPtr_LoadAssetWithSubAssetsAsync_Internal_Private_AssetBundleRequest_String_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr value2 = value;
 
-            return (value == IntPtr.Zero) ? null : new AssetBundleRequest(value2);
+            return (value == IntPtr.Zero) ? null : new AssetBundleRequest(value);
         }
 
         public AssetBundle(IntPtr a) : base(a)
@@ -247,8 +237,7 @@ namespace UnityEngine
         public static UnityEngine.Object returnMainAsset(AssetBundle bundle)
         {
             IntPtr value = AssetBundle.returnMainAssetDelegateField.Invoke(IL2CPP.Il2CppObjectBaseToPtr(bundle));
-            IntPtr value2 = value;
-            return (value == IntPtr.Zero) ? null : new UnityEngine.Object(value2);
+            return (value == IntPtr.Zero) ? null : new UnityEngine.Object(value);
         }
 
         public static void UnloadAllAssetBundles(bool unloadAllObjects)
@@ -259,8 +248,7 @@ namespace UnityEngine
         public static Il2CppReferenceArray<AssetBundle> GetAllLoadedAssetBundles_Native()
         {
             IntPtr value = AssetBundle.GetAllLoadedAssetBundles_NativeDelegateField.Invoke();
-            IntPtr value2 = value;
-            return (value == IntPtr.Zero) ? null : new Il2CppReferenceArray<AssetBundle>(value2);
+            return (value == IntPtr.Zero) ? null : new Il2CppReferenceArray<AssetBundle>(value);
         }
 
         public static Il2CppSystem.Collections.Generic.IEnumerable<AssetBundle> GetAllLoadedAssetBundles()
@@ -271,8 +259,7 @@ namespace UnityEngine
         public static AssetBundleCreateRequest LoadFromFileAsync_Internal(string path, uint crc, ulong offset)
         {
             IntPtr value = AssetBundle.LoadFromFileAsync_InternalDelegateField.Invoke(IL2CPP.ManagedStringToIl2Cpp(path), crc, offset);
-            IntPtr value2 = value;
-            return (value == IntPtr.Zero) ? null : new AssetBundleCreateRequest(value2);
+            return (value == IntPtr.Zero) ? null : new AssetBundleCreateRequest(value);
         }
 
         public static AssetBundleCreateRequest LoadFromFileAsync(string path)
@@ -303,8 +290,7 @@ namespace UnityEngine
         public static AssetBundleCreateRequest LoadFromMemoryAsync_Internal(Il2CppStructArray<byte> binary, uint crc)
         {
             IntPtr value = AssetBundle.LoadFromMemoryAsync_InternalDelegateField.Invoke(IL2CPP.Il2CppObjectBaseToPtr(binary), crc);
-            IntPtr value2 = value;
-            return (value == IntPtr.Zero) ? null : new AssetBundleCreateRequest(value2);
+            return (value == IntPtr.Zero) ? null : new AssetBundleCreateRequest(value);
         }
 
         public static AssetBundleCreateRequest LoadFromMemoryAsync(Il2CppStructArray<byte> binary)
@@ -320,8 +306,7 @@ namespace UnityEngine
         public static AssetBundle LoadFromMemory_Internal(Il2CppStructArray<byte> binary, uint crc)
         {
             IntPtr value = AssetBundle.LoadFromMemory_InternalDelegateField.Invoke(IL2CPP.Il2CppObjectBaseToPtr(binary), crc);
-            IntPtr value2 = value;
-            return (value == IntPtr.Zero) ? null : new AssetBundle(value2);
+            return (value == IntPtr.Zero) ? null : new AssetBundle(value);
         }
 
         public static AssetBundle LoadFromMemory(Il2CppStructArray<byte> binary)
@@ -389,15 +374,13 @@ namespace UnityEngine
         public static AssetBundleCreateRequest LoadFromStreamAsyncInternal(Il2CppSystem.IO.Stream stream, uint crc, uint managedReadBufferSize)
         {
             IntPtr value = AssetBundle.LoadFromStreamAsyncInternalDelegateField.Invoke(IL2CPP.Il2CppObjectBaseToPtr(stream), crc, managedReadBufferSize);
-            IntPtr value2 = value;
-            return (value == IntPtr.Zero) ? null : new AssetBundleCreateRequest(value2);
+            return (value == IntPtr.Zero) ? null : new AssetBundleCreateRequest(value);
         }
 
         public static AssetBundle LoadFromStreamInternal(Il2CppSystem.IO.Stream stream, uint crc, uint managedReadBufferSize)
         {
             IntPtr value = AssetBundle.LoadFromStreamInternalDelegateField.Invoke(IL2CPP.Il2CppObjectBaseToPtr(stream), crc, managedReadBufferSize);
-            IntPtr value2 = value;
-            return (value == IntPtr.Zero) ? null : new AssetBundle(value2);
+            return (value == IntPtr.Zero) ? null : new AssetBundle(value);
         }
 
         public bool Contains(string name)
@@ -525,15 +508,13 @@ namespace UnityEngine
         public AssetBundleRequest LoadAssetAsync_Internal(string name, Il2CppSystem.Type type)
         {
             IntPtr value = AssetBundle.LoadAssetAsync_InternalDelegateField.Invoke(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.ManagedStringToIl2Cpp(name), IL2CPP.Il2CppObjectBaseToPtr(type));
-            IntPtr value2 = value;
-            return (value == IntPtr.Zero) ? null : new AssetBundleRequest(value2);
+            return (value == IntPtr.Zero) ? null : new AssetBundleRequest(value);
         }
 
         public Il2CppReferenceArray<UnityEngine.Object> LoadAssetWithSubAssets_Internal(string name, Il2CppSystem.Type type)
         {
             IntPtr value = AssetBundle.LoadAssetWithSubAssets_InternalDelegateField.Invoke(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.ManagedStringToIl2Cpp(name), IL2CPP.Il2CppObjectBaseToPtr(type));
-            IntPtr value2 = value;
-            return (value == IntPtr.Zero) ? null : new Il2CppReferenceArray<UnityEngine.Object>(value2);
+            return (value == IntPtr.Zero) ? null : new Il2CppReferenceArray<UnityEngine.Object>(value);
         }
 
         public static AssetBundleRecompressOperation RecompressAssetBundleAsync(string inputPath, string outputPath, BuildCompression method, [Optional] uint expectedCRC, [Optional] ThreadPriority priority)
@@ -551,8 +532,7 @@ namespace UnityEngine
             IntPtr value;
             fixed (BuildCompression* methodPtr = &method)
                 value = AssetBundle.RecompressAssetBundleAsync_Internal_InjectedDelegateField.Invoke(IL2CPP.ManagedStringToIl2Cpp(inputPath), IL2CPP.ManagedStringToIl2Cpp(outputPath), (IntPtr)methodPtr, expectedCRC, priority);
-            IntPtr value2 = value;
-            return (value == IntPtr.Zero) ? null : new AssetBundleRecompressOperation(value2);
+            return (value == IntPtr.Zero) ? null : new AssetBundleRecompressOperation(value);
         }
 
         public static uint memoryBudgetKB

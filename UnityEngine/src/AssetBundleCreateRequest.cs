@@ -14,8 +14,7 @@ namespace UnityEngine
                 void** ptr = null;
                 IntPtr value = IL2CPP.il2cpp_runtime_invoke(AssetBundleCreateRequest.NativeMethodInfoPtr_get_assetBundle_Public_get_AssetBundle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr value2 = value;
-                return (value == IntPtr.Zero) ? null : new AssetBundle(value2);
+                return (value == IntPtr.Zero) ? null : new AssetBundle(value);
             }
         }
 

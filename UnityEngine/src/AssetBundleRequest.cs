@@ -14,8 +14,7 @@ namespace UnityEngine
                 void** ptr = null;
                 IntPtr value = IL2CPP.il2cpp_runtime_invoke(AssetBundleRequest.NativeMethodInfoPtr_get_asset_Public_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr value2 = value;
-                return (value == IntPtr.Zero) ? null : new UnityEngine.Object(value2);
+                return (value == IntPtr.Zero) ? null : new UnityEngine.Object(value);
             }
         }
 
@@ -28,8 +27,7 @@ namespace UnityEngine
                 void** ptr = null;
                 IntPtr value = IL2CPP.il2cpp_runtime_invoke(AssetBundleRequest.NativeMethodInfoPtr_get_allAssets_Public_get_ArrayOf_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr value2 = value;
-                return (value == IntPtr.Zero) ? null : new Il2CppReferenceArray<UnityEngine.Object>(value2);
+                return (value == IntPtr.Zero) ? null : new Il2CppReferenceArray<UnityEngine.Object>(value);
             }
         }
 

@@ -49,10 +49,9 @@ public class ReadOnlySequenceSegment<T> : Il2CppSystem.Object
             var ptr1 = (global::System.IntPtr*) null;
             var ret2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Next_Public_get_ReadOnlySequenceSegment_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out ret0);
             Il2CppException.RaiseExceptionIfNecessary(ret0);
-            var ptr3 = ret2;
             // A zero pointer marks the last segment and maps to null. Otherwise the pool supplies
             // the wrapper for that native object.
-            return ptr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Buffers.ReadOnlySequenceSegment<T>>(ptr3);
+            return ret2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Buffers.ReadOnlySequenceSegment<T>>(ret2);
         }
     }
     

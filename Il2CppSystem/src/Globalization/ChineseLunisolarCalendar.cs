@@ -138,8 +138,7 @@ namespace Il2CppSystem.Globalization
         IntPtr h;
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CalEraInfo_Internal_Virtual_get_Il2CppReferenceArray_1_EraInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out h);
         Il2CppException.RaiseExceptionIfNecessary(h);
-        IntPtr intPtr2 = intPtr;
-        return ((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<EraInfo>>(intPtr2));
+        return ((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<EraInfo>>(intPtr));
       }
     }
 
@@ -189,8 +188,7 @@ namespace Il2CppSystem.Globalization
         IntPtr h;
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Eras_Public_Virtual_get_Il2CppStructArray_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out h);
         Il2CppException.RaiseExceptionIfNecessary(h);
-        IntPtr intPtr2 = intPtr;
-        return ((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<int>>(intPtr2));
+        return ((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<int>>(intPtr));
       }
     }
 
@@ -249,8 +247,7 @@ namespace Il2CppSystem.Globalization
       {
         IntPtr fieldValue;
         IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_yinfo, (void*)(&fieldValue));
-        IntPtr intPtr = fieldValue;
-        return (intPtr == IntPtr.Zero) ? ((Il2CppObjectBase)null) : Il2CppObjectPool.Get<Il2CppObjectBase>(intPtr);
+        return (fieldValue == IntPtr.Zero) ? ((Il2CppObjectBase)null) : Il2CppObjectPool.Get<Il2CppObjectBase>(fieldValue);
       }
       set
       {

@@ -47,7 +47,6 @@ public unsafe class Iterator<TSource> : global::Il2CppSystem.Object
         void** __args = null;
         var __result = IL2CPP.il2cpp_runtime_invoke(__method, __this, __args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        var __tempObject = __result;
-        return __tempObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.IO.Iterator<TSource>>(__tempObject);
+        return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.IO.Iterator<TSource>>(__result);
     }
 }

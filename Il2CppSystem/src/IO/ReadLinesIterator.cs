@@ -130,8 +130,7 @@ public unsafe class ReadLinesIterator : Iterator<global::System.String>
         void** __args = null;
         var __result = IL2CPP.il2cpp_runtime_invoke(__method, __this, __args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        var __tempObject = __result;
-        return __tempObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.IO.Iterator<global::System.String>>(__tempObject);
+        return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.IO.Iterator<global::System.String>>(__result);
     }
 
     /// <summary>Caller count: 0</summary><remarks>Cached scan results: RefRanges: [], XrefRangeStart: 3701855, XrefRangeEnd: 3701856, Init: 00000000 (0), 00000000 (0)</remarks>
@@ -145,8 +144,7 @@ public unsafe class ReadLinesIterator : Iterator<global::System.String>
         __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(encoding);
         var __result = IL2CPP.il2cpp_runtime_invoke(ReadLinesIterator.NativeMethodInfoPtr_CreateIterator_Internal_Static_ReadLinesIterator_String_Encoding_0, IntPtr.Zero, __args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        var __tempObject = __result;
-        return __tempObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.IO.ReadLinesIterator>(__tempObject);
+        return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.IO.ReadLinesIterator>(__result);
     }
     
     /// <summary>Caller count: 3</summary><remarks>Cached scan results: RefRanges: [3701865..3701868], XrefRangeStart: 3701856, XrefRangeEnd: 3701865, Init: 00000000 (0), 00000000 (0)</remarks>
@@ -161,7 +159,6 @@ public unsafe class ReadLinesIterator : Iterator<global::System.String>
         __args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
         var __result = IL2CPP.il2cpp_runtime_invoke(ReadLinesIterator.NativeMethodInfoPtr_CreateIterator_Private_Static_ReadLinesIterator_String_Encoding_StreamReader_0, IntPtr.Zero, __args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        var __tempObject = __result;
-        return __tempObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.IO.ReadLinesIterator>(__tempObject);
+        return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.IO.ReadLinesIterator>(__result);
     }
 }

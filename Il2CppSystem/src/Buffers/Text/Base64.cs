@@ -48,17 +48,16 @@ namespace Il2CppSystem.Buffers.Text
                 // The field holds an object reference, so this copies a native pointer, not the
                 // array contents.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_decodingMap, (void*)(&intPtr));
-                IntPtr intPtr2 = intPtr;
                 Il2CppStructArray<sbyte> il2CppStructArray;
                 // A zero pointer means the native field is null. Returning null here avoids
                 // wrapping an invalid address.
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr == (IntPtr)0)
                 {
                     il2CppStructArray = null;
                 }
                 else
                 {
-                    il2CppStructArray = Il2CppObjectPool.Get<Il2CppStructArray<sbyte>>(intPtr2);
+                    il2CppStructArray = Il2CppObjectPool.Get<Il2CppStructArray<sbyte>>(intPtr);
                 }
                 return il2CppStructArray;
             }
@@ -75,15 +74,14 @@ namespace Il2CppSystem.Buffers.Text
             {
                 IntPtr intPtr;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_encodingMap, (void*)(&intPtr));
-                IntPtr intPtr2 = intPtr;
                 Il2CppStructArray<byte> il2CppStructArray;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr == (IntPtr)0)
                 {
                     il2CppStructArray = null;
                 }
                 else
                 {
-                    il2CppStructArray = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr2);
+                    il2CppStructArray = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr);
                 }
                 return il2CppStructArray;
             }

@@ -8,15 +8,14 @@ namespace Il2CppSystem.Buffers.Text
             {
                 System.IntPtr intPtr;
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_hexLookup, (void*)(&intPtr));
-                System.IntPtr intPtr2 = intPtr;
                 Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<System.Byte> result;
-                if ((intPtr2) == System.IntPtr.Zero)
+                if (intPtr == System.IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<System.Byte>>(intPtr2);
+                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<System.Byte>>(intPtr);
                 }
                 return result;
             }

@@ -45,10 +45,9 @@ namespace Il2CppSystem.Runtime.InteropServices
                 var num = (void*) null;
                 var num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Exception_Public_get_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)num, ref exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-                var intPtr2 = num2;
                 // A zero result maps to null. Any other result gets a new wrapper on every call,
                 // so two reads are never the same managed reference.
-                return num2 != IntPtr.Zero ? new Exception(intPtr2) : null;
+                return num2 != IntPtr.Zero ? new Exception(num2) : null;
             }
         }
 

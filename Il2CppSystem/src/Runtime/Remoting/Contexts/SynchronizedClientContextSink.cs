@@ -45,8 +45,7 @@ public class SynchronizedClientContextSink : Object
         };
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsyncProcessMessage_Public_Virtual_Final_New_IMessageCtrl_IMessage_IMessageSink_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        IntPtr arg = intPtr;
-        return (intPtr == IntPtr.Zero) ? null : new IMessageCtrl(arg);
+        return (intPtr == IntPtr.Zero) ? null : new IMessageCtrl(intPtr);
     }
 
     [CallerCount(0)]
@@ -61,8 +60,7 @@ public class SynchronizedClientContextSink : Object
         };
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SyncProcessMessage_Public_Virtual_Final_New_IMessage_IMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        IntPtr arg = intPtr;
-        return (intPtr == IntPtr.Zero) ? null : new IMessage(arg);
+        return (intPtr == IntPtr.Zero) ? null : new IMessage(intPtr);
     }
 
     static SynchronizedClientContextSink()

@@ -98,9 +98,8 @@ public class SynchronizedContextReplySink : Il2CppSystem.Object
         // Native exceptions come back through __exception_local instead of being thrown; this
         // rethrows them before the return value is used.
         Il2CppException.RaiseExceptionIfNecessary (__exception_local);
-        var __return = __method_return;
         // A zero return maps to null.
-        return __method_return == System.IntPtr.Zero ? null : new Il2CppSystem.Runtime.Remoting.Messaging.IMessageCtrl (__return);
+        return __method_return == System.IntPtr.Zero ? null : new Il2CppSystem.Runtime.Remoting.Messaging.IMessageCtrl (__method_return);
     }
 
     [CallerCount (0)]
@@ -113,8 +112,7 @@ public class SynchronizedContextReplySink : Il2CppSystem.Object
         *__params = IL2CPP.Il2CppObjectBaseToPtr (msg);
         var __method_return = IL2CPP.il2cpp_runtime_invoke (NativeMethodInfoPtr_SyncProcessMessage_Public_Virtual_Final_New_IMessage_IMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull (this), (void **) __params, ref __exception_local);
         Il2CppException.RaiseExceptionIfNecessary (__exception_local);
-        var __return = __method_return;
-        return __method_return == System.IntPtr.Zero ? null : new Il2CppSystem.Runtime.Remoting.Messaging.IMessage (__return);
+        return __method_return == System.IntPtr.Zero ? null : new Il2CppSystem.Runtime.Remoting.Messaging.IMessage (__method_return);
     }
 
     static SynchronizedContextReplySink ()

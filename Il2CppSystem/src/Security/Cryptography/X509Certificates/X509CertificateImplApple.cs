@@ -48,7 +48,6 @@ namespace Il2CppSystem.Security.Cryptography.X509Certificates
 			IntPtr* ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clone_Public_Virtual_X509CertificateImpl_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Security.Cryptography.X509Certificates.X509CertificateImpl result;
 			if (intPtr == (IntPtr)0)
 			{
@@ -56,7 +55,7 @@ namespace Il2CppSystem.Security.Cryptography.X509Certificates
 			}
 			else
 			{
-				result = new Il2CppSystem.Security.Cryptography.X509Certificates.X509CertificateImpl(intPtr2);
+				result = new Il2CppSystem.Security.Cryptography.X509Certificates.X509CertificateImpl(intPtr);
 			}
 			return result;
 		}
@@ -70,7 +69,6 @@ namespace Il2CppSystem.Security.Cryptography.X509Certificates
 			IntPtr* ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetRawCertData_Public_Virtual_ArrayOf_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			Il2CppStructArray<byte> result;
 			if (intPtr == (IntPtr)0)
 			{
@@ -78,7 +76,7 @@ namespace Il2CppSystem.Security.Cryptography.X509Certificates
 			}
 			else
 			{
-				result = new Il2CppStructArray<byte>(intPtr2);
+				result = new Il2CppStructArray<byte>(intPtr);
 			}
 			return result;
 		}
@@ -113,7 +111,6 @@ namespace Il2CppSystem.Security.Cryptography.X509Certificates
 				IntPtr* ptr = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FallbackImpl_Public_get_X509CertificateImpl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Security.Cryptography.X509Certificates.X509CertificateImpl result;
 				if (intPtr == (IntPtr)0)
 				{
@@ -121,7 +118,7 @@ namespace Il2CppSystem.Security.Cryptography.X509Certificates
 				}
 				else
 				{
-					result = new Il2CppSystem.Security.Cryptography.X509Certificates.X509CertificateImpl(intPtr2);
+					result = new Il2CppSystem.Security.Cryptography.X509Certificates.X509CertificateImpl(intPtr);
 				}
 				return result;
 			} }
@@ -159,7 +156,6 @@ namespace Il2CppSystem.Security.Cryptography.X509Certificates
 			IntPtr* ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSerialNumber_Public_Virtual_ArrayOf_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			Il2CppStructArray<byte> result;
 			if (intPtr == (IntPtr)0)
 			{
@@ -167,7 +163,7 @@ namespace Il2CppSystem.Security.Cryptography.X509Certificates
 			}
 			else
 			{
-				result = new Il2CppStructArray<byte>(intPtr2);
+				result = new Il2CppStructArray<byte>(intPtr);
 			}
 			return result;
 		}
