@@ -35,9 +35,9 @@ namespace Il2CppSystem
         [CallerCount(0)]
         public unsafe void Finalize()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = System.IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(ActivationContext.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ActivationContext.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // exc stays zero unless the native method threw. In that case the native exception is
             // raised here as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -47,9 +47,9 @@ namespace Il2CppSystem
         [CallerCount(0)]
         public unsafe void Dispose()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = System.IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(ActivationContext.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ActivationContext.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -59,16 +59,16 @@ namespace Il2CppSystem
             Il2CppSystem.Runtime.Serialization.SerializationInfo info,
             Il2CppSystem.Runtime.Serialization.StreamingContext context)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = System.IntPtr.Zero;
             System.IntPtr* parms = stackalloc System.IntPtr[2];
             // Unlike the other calls, this one accepts a null info, which is passed on as a zero
             // pointer.
-            parms[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) info);
+            parms[0] = IL2CPP.Il2CppObjectBaseToPtr(info);
             // StreamingContext is a value type. The native invoke expects a pointer to its raw
             // data, not to a boxed object, so the wrapper is unboxed.
-            parms[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) context));
-            IL2CPP.il2cpp_runtime_invoke(ActivationContext.NativeMethodInfoPtr_System_Runtime_Serialization_ISerializable_GetObjectData_Private_Virtual_Final_New_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) parms, ref exc);
+            parms[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
+            IL2CPP.il2cpp_runtime_invoke(ActivationContext.NativeMethodInfoPtr_System_Runtime_Serialization_ISerializable_GetObjectData_Private_Virtual_Final_New_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parms, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -55,7 +55,7 @@ namespace Il2CppSystem.Globalization
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr h;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MinSupportedDateTime_Public_Virtual_get_DateTime_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out h);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MinSupportedDateTime_Public_Virtual_get_DateTime_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out h);
         Il2CppException.RaiseExceptionIfNecessary(h);
         return *(DateTime*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
       }
@@ -69,7 +69,7 @@ namespace Il2CppSystem.Globalization
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr h;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxSupportedDateTime_Public_Virtual_get_DateTime_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out h);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxSupportedDateTime_Public_Virtual_get_DateTime_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out h);
         Il2CppException.RaiseExceptionIfNecessary(h);
         return *(DateTime*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
       }
@@ -82,7 +82,7 @@ namespace Il2CppSystem.Globalization
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr h;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MinCalendarYear_Internal_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out h);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MinCalendarYear_Internal_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out h);
         Il2CppException.RaiseExceptionIfNecessary(h);
         return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
       }
@@ -95,7 +95,7 @@ namespace Il2CppSystem.Globalization
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr h;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxCalendarYear_Internal_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out h);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxCalendarYear_Internal_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out h);
         Il2CppException.RaiseExceptionIfNecessary(h);
         return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
       }
@@ -109,7 +109,7 @@ namespace Il2CppSystem.Globalization
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr h;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MinDate_Internal_Virtual_get_DateTime_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out h);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MinDate_Internal_Virtual_get_DateTime_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out h);
         Il2CppException.RaiseExceptionIfNecessary(h);
         return *(DateTime*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
       }
@@ -123,7 +123,7 @@ namespace Il2CppSystem.Globalization
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr h;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxDate_Internal_Virtual_get_DateTime_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out h);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxDate_Internal_Virtual_get_DateTime_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out h);
         Il2CppException.RaiseExceptionIfNecessary(h);
         return *(DateTime*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
       }
@@ -136,7 +136,7 @@ namespace Il2CppSystem.Globalization
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr h;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CalEraInfo_Internal_Virtual_get_Il2CppReferenceArray_1_EraInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out h);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CalEraInfo_Internal_Virtual_get_Il2CppReferenceArray_1_EraInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out h);
         Il2CppException.RaiseExceptionIfNecessary(h);
         return ((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<EraInfo>>(intPtr));
       }
@@ -148,7 +148,7 @@ namespace Il2CppSystem.Globalization
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChineseLunisolarCalendar>.NativeClassPtr))
     {
       IntPtr h;
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out h);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out h);
       Il2CppException.RaiseExceptionIfNecessary(h);
     }
 
@@ -159,7 +159,7 @@ namespace Il2CppSystem.Globalization
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr h;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Internal_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out h);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Internal_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out h);
         Il2CppException.RaiseExceptionIfNecessary(h);
         return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
       }
@@ -172,7 +172,7 @@ namespace Il2CppSystem.Globalization
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr h;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BaseCalendarID_Internal_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out h);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BaseCalendarID_Internal_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out h);
         Il2CppException.RaiseExceptionIfNecessary(h);
         return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
       }
@@ -186,7 +186,7 @@ namespace Il2CppSystem.Globalization
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr h;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Eras_Public_Virtual_get_Il2CppStructArray_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out h);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Eras_Public_Virtual_get_Il2CppStructArray_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out h);
         Il2CppException.RaiseExceptionIfNecessary(h);
         return ((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<int>>(intPtr));
       }
@@ -226,7 +226,7 @@ namespace Il2CppSystem.Globalization
       get
       {
         DateTime value;
-        IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_minDate, (void*)(&value));
+        IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_minDate, &value);
         return value;
       }
     }
@@ -236,7 +236,7 @@ namespace Il2CppSystem.Globalization
       get
       {
         DateTime value;
-        IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_maxDate, (void*)(&value));
+        IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_maxDate, &value);
         return value;
       }
     }
@@ -246,12 +246,12 @@ namespace Il2CppSystem.Globalization
       get
       {
         IntPtr fieldValue;
-        IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_yinfo, (void*)(&fieldValue));
-        return (fieldValue == IntPtr.Zero) ? ((Il2CppObjectBase)null) : Il2CppObjectPool.Get<Il2CppObjectBase>(fieldValue);
+        IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_yinfo, &fieldValue);
+        return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppObjectBase>(fieldValue);
       }
       set
       {
-        IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_yinfo, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+        IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_yinfo, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
   }

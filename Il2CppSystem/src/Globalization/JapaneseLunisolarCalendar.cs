@@ -112,7 +112,7 @@ namespace Il2CppSystem.Globalization
                 IntPtr* intPtr = null;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CalEraInfo_Internal_Virtual_get_Il2CppReferenceArray_1_EraInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return intPtr2 == (IntPtr)0 ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<EraInfo>>(intPtr2);
+                return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<EraInfo>>(intPtr2);
             }
         }
 
@@ -148,7 +148,7 @@ namespace Il2CppSystem.Globalization
             {
                 IntPtr intPtr = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_helper));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                return intPtr2 == (IntPtr)0 ? null : Il2CppObjectPool.Get<GregorianCalendarHelper>(intPtr2);
+                return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<GregorianCalendarHelper>(intPtr2);
             }
             set
             {
@@ -162,7 +162,7 @@ namespace Il2CppSystem.Globalization
             get
             {
                 DateTime result = default(DateTime);
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_minDate, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_minDate, &result);
                 return result;
             }
         }
@@ -172,7 +172,7 @@ namespace Il2CppSystem.Globalization
             get
             {
                 DateTime result = default(DateTime);
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_maxDate, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_maxDate, &result);
                 return result;
             }
         }
@@ -183,7 +183,7 @@ namespace Il2CppSystem.Globalization
             {
                 IntPtr value = default(IntPtr);
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_yinfo, &value);
-                return value == (IntPtr)0 ? null : Il2CppObjectPool.Get<Il2CppObjectBase>(value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppObjectBase>(value);
             }
             set
             {
@@ -238,9 +238,9 @@ namespace Il2CppSystem.Globalization
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(baseEras);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TrimEras_Private_Static_Il2CppReferenceArray_1_EraInfo_Il2CppReferenceArray_1_EraInfo_0, (IntPtr)0, (void**)intPtr, out exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TrimEras_Private_Static_Il2CppReferenceArray_1_EraInfo_Il2CppReferenceArray_1_EraInfo_0, IntPtr.Zero, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return intPtr2 == (IntPtr)0 ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<EraInfo>>(intPtr2);
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<EraInfo>>(intPtr2);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3681767, XrefRangeEnd = 3681790, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -298,7 +298,7 @@ namespace Il2CppSystem.Globalization
                 IntPtr* intPtr = null;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Eras_Public_Virtual_get_Il2CppStructArray_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return intPtr2 == (IntPtr)0 ? null : Il2CppObjectPool.Get<Il2CppStructArray<int>>(intPtr2);
+                return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<int>>(intPtr2);
             }
         }
     }

@@ -47,11 +47,11 @@ namespace Il2CppSystem.Buffers.Text
                 IntPtr intPtr;
                 // The field holds an object reference, so this copies a native pointer, not the
                 // array contents.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_decodingMap, (void*)(&intPtr));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_decodingMap, &intPtr);
                 Il2CppStructArray<sbyte> il2CppStructArray;
                 // A zero pointer means the native field is null. Returning null here avoids
                 // wrapping an invalid address.
-                if (intPtr == (IntPtr)0)
+                if (intPtr == IntPtr.Zero)
                 {
                     il2CppStructArray = null;
                 }
@@ -65,7 +65,7 @@ namespace Il2CppSystem.Buffers.Text
             {
                 // This writes the native static field itself, so anything in the process that
                 // reads the field sees the new array, not just this wrapper.
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_decodingMap, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_decodingMap, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public unsafe static Il2CppStructArray<byte> s_encodingMap
@@ -73,9 +73,9 @@ namespace Il2CppSystem.Buffers.Text
             get
             {
                 IntPtr intPtr;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_encodingMap, (void*)(&intPtr));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_encodingMap, &intPtr);
                 Il2CppStructArray<byte> il2CppStructArray;
-                if (intPtr == (IntPtr)0)
+                if (intPtr == IntPtr.Zero)
                 {
                     il2CppStructArray = null;
                 }
@@ -87,7 +87,7 @@ namespace Il2CppSystem.Buffers.Text
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_encodingMap, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_encodingMap, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         /// <summary>

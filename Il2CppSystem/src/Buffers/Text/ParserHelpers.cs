@@ -7,7 +7,7 @@ namespace Il2CppSystem.Buffers.Text
             get
             {
                 System.IntPtr intPtr;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_hexLookup, (void*)(&intPtr));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_hexLookup, &intPtr);
                 Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<System.Byte> result;
                 if (intPtr == System.IntPtr.Zero)
                 {

@@ -27,7 +27,7 @@ namespace Il2CppSystem.Buffers.Text
                 TimeSpan timeSpan;
                 // TimeSpan is a value type, so the field's bytes are copied straight into this
                 // local. The property has no setter.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_nullUtcOffset, (void*)(&timeSpan));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_nullUtcOffset, &timeSpan);
                 return timeSpan;
             }
         }

@@ -18,7 +18,7 @@ public sealed class MethodImplAttribute : Il2CppSystem.Attribute
             {
                 // The cast assumes MethodImplOptions has the same size as the native field. The
                 // value is stored inline, so no write barrier is needed.
-                return *(MethodImplOptions*) ((System.IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MethodImplAttribute.NativeFieldInfoPtr__val));
+                return *(MethodImplOptions*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MethodImplAttribute.NativeFieldInfoPtr__val));
             }
         }
         
@@ -26,7 +26,7 @@ public sealed class MethodImplAttribute : Il2CppSystem.Attribute
         {
             unsafe
             {
-                *(MethodImplOptions*) ((System.IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MethodImplAttribute.NativeFieldInfoPtr__val)) = value;
+                *(MethodImplOptions*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MethodImplAttribute.NativeFieldInfoPtr__val)) = value;
             }
         }
     }

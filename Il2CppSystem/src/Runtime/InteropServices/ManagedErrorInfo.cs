@@ -28,8 +28,8 @@ namespace Il2CppSystem.Runtime.InteropServices
             var exceptionPtr = IntPtr.Zero;
             // A one-slot argument array on the stack, matching the constructor's single parameter.
             var voidPtr = stackalloc IntPtr[1];
-            *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)e);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)voidPtr, ref exceptionPtr);
+            *voidPtr = IL2CPP.Il2CppObjectBaseToPtr(e);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, ref exceptionPtr);
             // A native constructor exception surfaces here, after the object has already been
             // allocated.
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -40,10 +40,10 @@ namespace Il2CppSystem.Runtime.InteropServices
             [CallerCount(412)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exceptionPtr = IntPtr.Zero;
                 var num = (void*) null;
-                var num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Exception_Public_get_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)num, ref exceptionPtr);
+                var num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Exception_Public_get_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                 // A zero result maps to null. Any other result gets a new wrapper on every call,
                 // so two reads are never the same managed reference.
@@ -80,17 +80,17 @@ namespace Il2CppSystem.Runtime.InteropServices
             {
                 // The field's address is the object pointer plus the offset the runtime reports
                 // for m_Exception.
-                var ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Exception));
+                var ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Exception));
                 var num = *(IntPtr*)(void*)ptr;
                 // The raw read maps zero to null and otherwise builds a new wrapper each time.
                 return num != IntPtr.Zero ? new Exception(num) : null;
             }
             set
             {
-                var num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The store goes through FieldWriteWbarrierStub rather than a raw write. A null
                 // value is accepted and stored as zero.
-                IL2CPP.FieldWriteWbarrierStub(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Exception)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.FieldWriteWbarrierStub(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Exception)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -18,7 +18,7 @@ namespace Il2CppSystem.Security.Permissions
         public unsafe HostProtectionAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HostProtectionAttribute>.NativeClassPtr))
         {
             IntPtr ptr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(HostProtectionAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(HostProtectionAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         

@@ -25,7 +25,7 @@ public class SynchronizedContextReplySink : Il2CppSystem.Object
                 // Reads the raw reference stored at the field's native offset. A zero pointer maps
                 // to null; otherwise every read builds a new wrapper, so two reads never return
                 // the same managed instance.
-                var __pointer = *(System.IntPtr*) ((System.IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SynchronizedContextReplySink.NativeFieldInfoPtr__next));
+                var __pointer = *(System.IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SynchronizedContextReplySink.NativeFieldInfoPtr__next));
                 return __pointer == System.IntPtr.Zero ? null : new Il2CppSystem.Runtime.Remoting.Messaging.IMessageSink(__pointer);
             }
         }
@@ -50,7 +50,7 @@ public class SynchronizedContextReplySink : Il2CppSystem.Object
             {
                 // A bool is stored inline in the object, so it is read and written directly with
                 // no barrier.
-                return *(bool*) ((System.IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SynchronizedContextReplySink.NativeFieldInfoPtr__newLock));
+                return *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SynchronizedContextReplySink.NativeFieldInfoPtr__newLock));
             }
         }
         
@@ -58,7 +58,7 @@ public class SynchronizedContextReplySink : Il2CppSystem.Object
         {
             unsafe
             {
-                *(bool*) ((System.IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SynchronizedContextReplySink.NativeFieldInfoPtr__newLock)) = value;
+                *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SynchronizedContextReplySink.NativeFieldInfoPtr__newLock)) = value;
             }
         }
     }
@@ -69,7 +69,7 @@ public class SynchronizedContextReplySink : Il2CppSystem.Object
         {
             unsafe
             {
-                var __pointer = *(System.IntPtr*) ((System.IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SynchronizedContextReplySink.NativeFieldInfoPtr__att));
+                var __pointer = *(System.IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SynchronizedContextReplySink.NativeFieldInfoPtr__att));
                 return __pointer == System.IntPtr.Zero ? null : new SynchronizationAttribute(__pointer);
             }
         }
