@@ -128,15 +128,14 @@ public class HebrewCalendar : Calendar
             nint exc = default;
             var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Eras_Public_Virtual_ArrayOf_Int32_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-            nint ptr = ret;
             Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> result;
-            if (ptr == 0)
+            if (ret == System.IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>(ptr);
+                result = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>(ret);
             }
 
             return result;
@@ -226,7 +225,6 @@ public class HebrewCalendar : Calendar
         {
             nint val;
             UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HebrewTable, &val);
-            nint ptr = val;
             UnhollowerBaseLib.Il2CppStructArray<int> result;
             if (val == 0)
             {
@@ -234,7 +232,7 @@ public class HebrewCalendar : Calendar
             }
             else
             {
-                result = new UnhollowerBaseLib.Il2CppStructArray<int>(ptr);
+                result = new UnhollowerBaseLib.Il2CppStructArray<int>(val);
             }
 
             return result;
@@ -252,7 +250,6 @@ public class HebrewCalendar : Calendar
         {
             nint val;
             UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LunarMonthLen, &val);
-            nint ptr = val;
             UnhollowerBaseLib.Il2CppObjectBase result;
             if (val == 0)
             {
@@ -260,7 +257,7 @@ public class HebrewCalendar : Calendar
             }
             else
             {
-                result = new UnhollowerBaseLib.Il2CppObjectBase(ptr);
+                result = new UnhollowerBaseLib.Il2CppObjectBase(val);
             }
 
             return result;

@@ -127,7 +127,6 @@ public class JulianCalendar : Calendar
             nint* param = null;
             nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Eras_Public_Virtual_get_Il2CppStructArray_1_Int32_0), Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            nint intPtr2 = intPtr;
             Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> result;
             if (intPtr == 0)
             {
@@ -135,7 +134,7 @@ public class JulianCalendar : Calendar
             }
             else
             {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(intPtr2);
+                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(intPtr);
             }
             return result;
         }
@@ -211,7 +210,6 @@ public class JulianCalendar : Calendar
         {
             nint value;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DaysToMonth365, &value);
-            nint intPtr = value;
             Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> result;
             if (value == 0)
             {
@@ -219,7 +217,7 @@ public class JulianCalendar : Calendar
             }
             else
             {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(intPtr);
+                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(value);
             }
             return result;
         }
@@ -235,7 +233,6 @@ public class JulianCalendar : Calendar
         {
             nint value;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DaysToMonth366, &value);
-            nint intPtr = value;
             Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> result;
             if (value == 0)
             {
@@ -243,7 +240,7 @@ public class JulianCalendar : Calendar
             }
             else
             {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(intPtr);
+                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(value);
             }
             return result;
         }

@@ -217,8 +217,7 @@ public abstract unsafe class Utf8Parser : Il2CppSystem.Object
         {
             nint intPtr2;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_daysToMonth365, &intPtr2);
-            nint intPtr = intPtr2;
-            return (intPtr != 0) ? Il2CppObjectPool.Get<Il2CppStructArray<int>>(intPtr) : null;
+            return (intPtr2 != 0) ? Il2CppObjectPool.Get<Il2CppStructArray<int>>(intPtr2) : null;
         }
         set
         {
@@ -231,8 +230,7 @@ public abstract unsafe class Utf8Parser : Il2CppSystem.Object
         get { 
             nint intPtr2;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_daysToMonth366, &intPtr2);
-            nint intPtr = intPtr2;
-            return (intPtr != 0) ? Il2CppObjectPool.Get<Il2CppStructArray<int>>(intPtr) : null;
+            return (intPtr2 != 0) ? Il2CppObjectPool.Get<Il2CppStructArray<int>>(intPtr2) : null;
         }
         set
         {
