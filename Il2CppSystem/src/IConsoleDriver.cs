@@ -69,9 +69,9 @@ public class IConsoleDriver : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BackgroundColor_Public_Abstract_Virtual_New_get_ConsoleColor_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
-			Il2CppException.RaiseExceptionIfNecessary(value2);
+			IntPtr exc;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BackgroundColor_Public_Abstract_Virtual_New_get_ConsoleColor_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(ConsoleColor*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
@@ -82,9 +82,9 @@ public class IConsoleDriver : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BufferHeight_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
-			Il2CppException.RaiseExceptionIfNecessary(value2);
+			IntPtr exc;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BufferHeight_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
@@ -95,9 +95,9 @@ public class IConsoleDriver : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BufferWidth_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
-			Il2CppException.RaiseExceptionIfNecessary(value2);
+			IntPtr exc;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BufferWidth_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
@@ -108,9 +108,9 @@ public class IConsoleDriver : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CursorLeft_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
-			Il2CppException.RaiseExceptionIfNecessary(value2);
+			IntPtr exc;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CursorLeft_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
@@ -121,9 +121,9 @@ public class IConsoleDriver : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CursorSize_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
-			Il2CppException.RaiseExceptionIfNecessary(value2);
+			IntPtr exc;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CursorSize_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
@@ -134,9 +134,9 @@ public class IConsoleDriver : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CursorTop_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
-			Il2CppException.RaiseExceptionIfNecessary(value2);
+			IntPtr exc;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CursorTop_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
@@ -147,9 +147,9 @@ public class IConsoleDriver : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ForegroundColor_Public_Abstract_Virtual_New_get_ConsoleColor_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
-			Il2CppException.RaiseExceptionIfNecessary(value2);
+			IntPtr exc;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ForegroundColor_Public_Abstract_Virtual_New_get_ConsoleColor_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(ConsoleColor*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
@@ -160,9 +160,9 @@ public class IConsoleDriver : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_KeyAvailable_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
-			Il2CppException.RaiseExceptionIfNecessary(value2);
+			IntPtr exc;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_KeyAvailable_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
@@ -173,9 +173,9 @@ public class IConsoleDriver : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_LargestWindowHeight_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
-			Il2CppException.RaiseExceptionIfNecessary(value2);
+			IntPtr exc;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_LargestWindowHeight_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
@@ -186,9 +186,9 @@ public class IConsoleDriver : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_LargestWindowWidth_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
-			Il2CppException.RaiseExceptionIfNecessary(value2);
+			IntPtr exc;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_LargestWindowWidth_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
@@ -212,9 +212,9 @@ public class IConsoleDriver : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WindowHeight_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
-			Il2CppException.RaiseExceptionIfNecessary(value2);
+			IntPtr exc;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WindowHeight_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
@@ -225,9 +225,9 @@ public class IConsoleDriver : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WindowLeft_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
-			Il2CppException.RaiseExceptionIfNecessary(value2);
+			IntPtr exc;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WindowLeft_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
@@ -238,9 +238,9 @@ public class IConsoleDriver : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WindowTop_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
-			Il2CppException.RaiseExceptionIfNecessary(value2);
+			IntPtr exc;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WindowTop_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
@@ -251,9 +251,9 @@ public class IConsoleDriver : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WindowWidth_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
-			Il2CppException.RaiseExceptionIfNecessary(value2);
+			IntPtr exc;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WindowWidth_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}

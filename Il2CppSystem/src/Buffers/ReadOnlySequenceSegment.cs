@@ -28,12 +28,12 @@ public class ReadOnlySequenceSegment<T> : Il2CppSystem.Object
         [CallerCount(0)]
         get
         {
-            var ret0 = default(global::System.IntPtr);
+            var exc = default(global::System.IntPtr);
             var ptr1 = (global::System.IntPtr*) null;
             // The getter takes no arguments, so a null argument array is passed. Any native
-            // exception comes back through ret0 and is rethrown before the result is used.
-            var ret2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Memory_Public_get_ReadOnlyMemory_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out ret0);
-            Il2CppException.RaiseExceptionIfNecessary(ret0);
+            // exception comes back through exc and is rethrown before the result is used.
+            var ret2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Memory_Public_get_ReadOnlyMemory_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result is a boxed ReadOnlyMemory, which is wrapped as returned.
             return new Il2CppSystem.ReadOnlyMemory<T>(ret2);
         }
@@ -45,10 +45,10 @@ public class ReadOnlySequenceSegment<T> : Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 286559, RefRangeEnd = 286563, XrefRangeStart = 286559, XrefRangeEnd = 286563, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get
         {
-            var ret0 = default(global::System.IntPtr);
+            var exc = default(global::System.IntPtr);
             var ptr1 = (global::System.IntPtr*) null;
-            var ret2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Next_Public_get_ReadOnlySequenceSegment_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out ret0);
-            Il2CppException.RaiseExceptionIfNecessary(ret0);
+            var ret2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Next_Public_get_ReadOnlySequenceSegment_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer marks the last segment and maps to null. Otherwise the pool supplies
             // the wrapper for that native object.
             return ret2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Buffers.ReadOnlySequenceSegment<T>>(ret2);
@@ -61,10 +61,10 @@ public class ReadOnlySequenceSegment<T> : Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 378047, RefRangeEnd = 378050, XrefRangeStart = 378047, XrefRangeEnd = 378050, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get
         {
-            var ret0 = default(global::System.IntPtr);
+            var exc = default(global::System.IntPtr);
             var ptr1 = (global::System.IntPtr*) null;
-            var ret2 =  IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RunningIndex_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out ret0);
-            Il2CppException.RaiseExceptionIfNecessary(ret0);
+            var ret2 =  IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RunningIndex_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // Value-type results come back boxed, so the long is read from the unboxed payload.
             return *(long*) (IntPtr) IL2CPP.il2cpp_object_unbox(ret2);
         }

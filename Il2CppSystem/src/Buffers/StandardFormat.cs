@@ -70,14 +70,14 @@ public struct StandardFormat
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3693708, XrefRangeEnd = 3693709, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static Il2CppSystem.Buffers.StandardFormat Parse(Il2CppSystem.ReadOnlySpan<char> format)
     {
-        var ret1 = default(global::System.IntPtr);
+        var exc = default(global::System.IntPtr);
         // Arguments go as an array of pointers with one slot per parameter. A value-type argument
         // is passed as a pointer to its unboxed data.
         var ptr2 = stackalloc global::System.IntPtr[1];
         *ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(format));
         // The method is static, so the instance pointer is zero.
-        var ret3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Public_Static_StandardFormat_ReadOnlySpan_1_Char_0, IntPtr.Zero, (void**) ptr2, out ret1);
-        Il2CppException.RaiseExceptionIfNecessary(ret1);
+        var ret3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Public_Static_StandardFormat_ReadOnlySpan_1_Char_0, IntPtr.Zero, (void**) ptr2, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         // The boxed native result is unboxed and its bytes read as this struct, which relies on
         // the explicit layout above.
         return *(Il2CppSystem.Buffers.StandardFormat*) (IntPtr) IL2CPP.il2cpp_object_unbox(ret3);

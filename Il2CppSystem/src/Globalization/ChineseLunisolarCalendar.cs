@@ -54,9 +54,9 @@ namespace Il2CppSystem.Globalization
       get
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr h;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MinSupportedDateTime_Public_Virtual_get_DateTime_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out h);
-        Il2CppException.RaiseExceptionIfNecessary(h);
+        IntPtr exc;
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MinSupportedDateTime_Public_Virtual_get_DateTime_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(DateTime*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
       }
     }
@@ -68,9 +68,9 @@ namespace Il2CppSystem.Globalization
       get
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr h;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxSupportedDateTime_Public_Virtual_get_DateTime_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out h);
-        Il2CppException.RaiseExceptionIfNecessary(h);
+        IntPtr exc;
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxSupportedDateTime_Public_Virtual_get_DateTime_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(DateTime*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
       }
     }
@@ -81,9 +81,9 @@ namespace Il2CppSystem.Globalization
       get
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr h;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MinCalendarYear_Internal_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out h);
-        Il2CppException.RaiseExceptionIfNecessary(h);
+        IntPtr exc;
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MinCalendarYear_Internal_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
       }
     }
@@ -94,9 +94,9 @@ namespace Il2CppSystem.Globalization
       get
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr h;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxCalendarYear_Internal_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out h);
-        Il2CppException.RaiseExceptionIfNecessary(h);
+        IntPtr exc;
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxCalendarYear_Internal_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
       }
     }
@@ -108,9 +108,9 @@ namespace Il2CppSystem.Globalization
       get
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr h;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MinDate_Internal_Virtual_get_DateTime_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out h);
-        Il2CppException.RaiseExceptionIfNecessary(h);
+        IntPtr exc;
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MinDate_Internal_Virtual_get_DateTime_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(DateTime*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
       }
     }
@@ -122,9 +122,9 @@ namespace Il2CppSystem.Globalization
       get
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr h;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxDate_Internal_Virtual_get_DateTime_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out h);
-        Il2CppException.RaiseExceptionIfNecessary(h);
+        IntPtr exc;
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxDate_Internal_Virtual_get_DateTime_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(DateTime*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
       }
     }
@@ -135,9 +135,9 @@ namespace Il2CppSystem.Globalization
       get
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr h;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CalEraInfo_Internal_Virtual_get_Il2CppReferenceArray_1_EraInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out h);
-        Il2CppException.RaiseExceptionIfNecessary(h);
+        IntPtr exc;
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CalEraInfo_Internal_Virtual_get_Il2CppReferenceArray_1_EraInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         return ((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<EraInfo>>(intPtr));
       }
     }
@@ -147,9 +147,9 @@ namespace Il2CppSystem.Globalization
     public unsafe ChineseLunisolarCalendar()
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChineseLunisolarCalendar>.NativeClassPtr))
     {
-      IntPtr h;
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out h);
-      Il2CppException.RaiseExceptionIfNecessary(h);
+      IntPtr exc;
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public override unsafe int ID
@@ -158,9 +158,9 @@ namespace Il2CppSystem.Globalization
       get
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr h;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Internal_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out h);
-        Il2CppException.RaiseExceptionIfNecessary(h);
+        IntPtr exc;
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Internal_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
       }
     }
@@ -171,9 +171,9 @@ namespace Il2CppSystem.Globalization
       get
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr h;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BaseCalendarID_Internal_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out h);
-        Il2CppException.RaiseExceptionIfNecessary(h);
+        IntPtr exc;
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BaseCalendarID_Internal_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
       }
     }
@@ -185,9 +185,9 @@ namespace Il2CppSystem.Globalization
       get
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr h;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Eras_Public_Virtual_get_Il2CppStructArray_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out h);
-        Il2CppException.RaiseExceptionIfNecessary(h);
+        IntPtr exc;
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Eras_Public_Virtual_get_Il2CppStructArray_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         return ((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<int>>(intPtr));
       }
     }

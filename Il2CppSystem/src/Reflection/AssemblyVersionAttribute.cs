@@ -8,9 +8,9 @@ namespace Il2CppSystem.Reflection
 			get
 			{
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num = default(nint);
-				nint value = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(AssemblyVersionAttribute.NativeMethodInfoPtr_get_Version_Public_get_String_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(num);
+				nint exc = default(nint);
+				nint value = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(AssemblyVersionAttribute.NativeMethodInfoPtr_get_Version_Public_get_String_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 				return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(value);
 			}
 		}

@@ -17,9 +17,9 @@ namespace Il2CppSystem.Security.Permissions
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 85186, XrefRangeEnd = 85187, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe HostProtectionAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HostProtectionAttribute>.NativeClassPtr))
         {
-            IntPtr ptr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(HostProtectionAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(HostProtectionAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         static HostProtectionAttribute()

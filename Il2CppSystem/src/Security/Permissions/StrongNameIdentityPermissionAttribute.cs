@@ -15,11 +15,11 @@ namespace Il2CppSystem.Security.Permissions
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = IntPtr.Zero;
+                IntPtr exc = IntPtr.Zero;
                 IntPtr* I_param_array = stackalloc IntPtr[1];
                 I_param_array[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(StrongNameIdentityPermissionAttribute.NativeMethodInfoPtr_set_PublicKey_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)I_param_array, ref ptr);
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(StrongNameIdentityPermissionAttribute.NativeMethodInfoPtr_set_PublicKey_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)I_param_array, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
         static StrongNameIdentityPermissionAttribute()

@@ -23,10 +23,10 @@ public sealed class BeginEndAwaitableAdapter : RendezvousAwaitable<IAsyncResult>
     {
         // The chained constructor has already allocated the native object; this runs its native
         // constructor with no arguments and rethrows any native exception as a managed one.
-        IntPtr intPtr = default;
+        IntPtr exc = default;
         void** ptr = null;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -78,10 +78,10 @@ public sealed class BeginEndAwaitableAdapter : RendezvousAwaitable<IAsyncResult>
         public unsafe __c()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BeginEndAwaitableAdapter.__c>.NativeClassPtr))
         {
-            IntPtr intPtr = default;
+            IntPtr exc = default;
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
@@ -89,13 +89,13 @@ public sealed class BeginEndAwaitableAdapter : RendezvousAwaitable<IAsyncResult>
         public unsafe void __cctor_b__2_0(IAsyncResult asyncResult)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exc = default;
             // One argument slot holding the native pointer of asyncResult, in the order the native
             // method expects.
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(asyncResult);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__2_0_Internal_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__2_0_Internal_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static __c()

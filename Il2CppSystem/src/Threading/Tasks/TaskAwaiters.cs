@@ -22,13 +22,13 @@ public static class TaskAwaiters
     [CachedScanResults(RefRangeStart = 3399829, RefRangeEnd = 3399992, XrefRangeStart = 3399829, XrefRangeEnd = 3399992, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe ForceAsyncAwaiter ForceAsync(this Task task)
     {
-        IntPtr intPtr = default;
+        IntPtr exc = default;
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(task);
         // Static native method, so the target object is IntPtr.Zero and the task's pointer is the
         // only argument.
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceAsync_Public_Static_ForceAsyncAwaiter_Task_0, IntPtr.Zero, (void**)ptr, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceAsync_Public_Static_ForceAsyncAwaiter_Task_0, IntPtr.Zero, (void**)ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         // A new wrapper is created around the returned native awaiter on every call.
         return new ForceAsyncAwaiter(obj);
     }
