@@ -29,13 +29,12 @@ public class ReadOnlySequenceSegment<T> : Il2CppSystem.Object
         get
         {
             var exc = default(global::System.IntPtr);
-            var ptr1 = (global::System.IntPtr*) null;
             // The getter takes no arguments, so a null argument array is passed. Any native
             // exception comes back through exc and is rethrown before the result is used.
-            var ret2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Memory_Public_get_ReadOnlyMemory_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Memory_Public_get_ReadOnlyMemory_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result is a boxed ReadOnlyMemory, which is wrapped as returned.
-            return new Il2CppSystem.ReadOnlyMemory<T>(ret2);
+            return new Il2CppSystem.ReadOnlyMemory<T>(result);
         }
     }
     
@@ -46,12 +45,11 @@ public class ReadOnlySequenceSegment<T> : Il2CppSystem.Object
         get
         {
             var exc = default(global::System.IntPtr);
-            var ptr1 = (global::System.IntPtr*) null;
-            var ret2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Next_Public_get_ReadOnlySequenceSegment_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Next_Public_get_ReadOnlySequenceSegment_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer marks the last segment and maps to null. Otherwise the pool supplies
             // the wrapper for that native object.
-            return ret2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Buffers.ReadOnlySequenceSegment<T>>(ret2);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Buffers.ReadOnlySequenceSegment<T>>(result);
         }
     }
     
@@ -62,11 +60,10 @@ public class ReadOnlySequenceSegment<T> : Il2CppSystem.Object
         get
         {
             var exc = default(global::System.IntPtr);
-            var ptr1 = (global::System.IntPtr*) null;
-            var ret2 =  IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RunningIndex_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RunningIndex_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Value-type results come back boxed, so the long is read from the unboxed payload.
-            return *(long*) (IntPtr) IL2CPP.il2cpp_object_unbox(ret2);
+            return *(long*) IL2CPP.il2cpp_object_unbox(result);
         }
     }
     

@@ -73,14 +73,14 @@ public struct StandardFormat
         var exc = default(global::System.IntPtr);
         // Arguments go as an array of pointers with one slot per parameter. A value-type argument
         // is passed as a pointer to its unboxed data.
-        var ptr2 = stackalloc global::System.IntPtr[1];
-        *ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(format));
+        var args = stackalloc global::System.IntPtr[1];
+        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(format));
         // The method is static, so the instance pointer is zero.
-        var ret3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Public_Static_StandardFormat_ReadOnlySpan_1_Char_0, IntPtr.Zero, (void**) ptr2, out exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Public_Static_StandardFormat_ReadOnlySpan_1_Char_0, IntPtr.Zero, (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The boxed native result is unboxed and its bytes read as this struct, which relies on
         // the explicit layout above.
-        return *(Il2CppSystem.Buffers.StandardFormat*) (IntPtr) IL2CPP.il2cpp_object_unbox(ret3);
+        return *(Il2CppSystem.Buffers.StandardFormat*) IL2CPP.il2cpp_object_unbox(result);
     }
     
     static StandardFormat()

@@ -42,12 +42,11 @@ namespace Il2CppSystem.Runtime.InteropServices
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exceptionPtr = IntPtr.Zero;
-                var num = (void*) null;
-                var num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Exception_Public_get_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exceptionPtr);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Exception_Public_get_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                 // A zero result maps to null. Any other result gets a new wrapper on every call,
                 // so two reads are never the same managed reference.
-                return num2 != IntPtr.Zero ? new Exception(num2) : null;
+                return result != IntPtr.Zero ? new Exception(result) : null;
             }
         }
 

@@ -21,14 +21,13 @@ namespace Il2CppSystem.Runtime.InteropServices
             get
             {
                 var exceptionPtr = IntPtr.Zero;
-                var num = (void*) null;
                 // The getter is static, so the instance pointer is IntPtr.Zero and the argument
                 // array is null.
-                var num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SystemConfigurationFile_Public_Static_get_String_0, IntPtr.Zero, (void**) num, ref exceptionPtr);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SystemConfigurationFile_Public_Static_get_String_0, IntPtr.Zero, null, ref exceptionPtr);
                 // A native exception is rethrown as a managed one before the returned string
                 // pointer is converted.
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-                return IL2CPP.Il2CppStringToManaged(num2);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
